@@ -8,7 +8,6 @@ namespace Bootstrap {
     /// </summary>
     internal static class Startup {
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [STAThread]
         private static void Main() {
             // Lets worker threads touch controls without an exception; any such access is not

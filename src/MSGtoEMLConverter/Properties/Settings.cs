@@ -11,13 +11,11 @@ namespace MSGtoEMLConverter.Properties {
         /// Shared settings instance; Default never returns null.
         /// </summary>
         public static Settings Default {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return defaultInstance;
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static Settings() {
             // Synchronized wraps the single instance so concurrent reads and writes of settings
             // are serialized; the static constructor creates it once, before Default is first
